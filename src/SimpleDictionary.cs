@@ -71,6 +71,8 @@ namespace SimpleCollections
             if (status[(int)hashcode] == "occup")
             {
                 hashcode = Rehash(hashcode, 0);
+                if (hashcode < 0)
+                    return; // no free slot: the dictionary is full
             }
 
             keys[(int)hashcode] = key;
@@ -107,9 +109,9 @@ namespace SimpleCollections
                 return values[(int)hashcode];
             while
                 (!(keys[(int)hashcode].Equals(key)) && status[(int)hashcode] != "empty" &&
-            hashcode <= CAPACITY && counter < 10)
+            hashcode <= CAPACITY && counter++ < CAPACITY)
             {
-                hashcode++;
+                hashcode = (hashcode + 1) % CAPACITY; // wrap around as Rehash does
                 if (status[(int)hashcode] == "occup")
                 {
                     if (keys[(int)hashcode].Equals(key))
@@ -134,9 +136,9 @@ namespace SimpleCollections
                 values[(int) hashcode] = value;
             
             while (!(keys[(int) hashcode].Equals(key)) && status[(int) hashcode] != "empty" &&
-                hashcode <= CAPACITY && counter < 10)
+                hashcode <= CAPACITY && counter++ < CAPACITY)
             {
-                hashcode++;
+                hashcode = (hashcode + 1) % CAPACITY; // wrap around as Rehash does
                 if (status[(int) hashcode] == "occup")
                 {
                     if (keys[(int) hashcode].Equals(key))
