@@ -109,7 +109,7 @@ namespace SimpleCollections
                 return values[(int)hashcode];
             while
                 (!(keys[(int)hashcode].Equals(key)) && status[(int)hashcode] != "empty" &&
-            hashcode <= CAPACITY && counter++ < CAPACITY)
+            counter++ < CAPACITY)
             {
                 hashcode = (hashcode + 1) % CAPACITY; // wrap around as Rehash does
                 if (status[(int)hashcode] == "occup")
@@ -136,7 +136,7 @@ namespace SimpleCollections
                 values[(int) hashcode] = value;
             
             while (!(keys[(int) hashcode].Equals(key)) && status[(int) hashcode] != "empty" &&
-                hashcode <= CAPACITY && counter++ < CAPACITY)
+                counter++ < CAPACITY)
             {
                 hashcode = (hashcode + 1) % CAPACITY; // wrap around as Rehash does
                 if (status[(int) hashcode] == "occup")
