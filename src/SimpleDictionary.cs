@@ -68,6 +68,15 @@ namespace SimpleCollections
         {
             int hashcode = (key.GetHashCode() & 0x7fffffff) % CAPACITY;
             
+            for (int i = 0; i < CAPACITY; i++)
+            {
+                if (status[i] == "occup" && keys[i].Equals(key))
+                {
+                    values[i] = value; // the key is already there: replace its value
+                    return;
+                }
+            }
+
             if (status[(int)hashcode] == "occup")
             {
                 hashcode = Rehash(hashcode, 0);

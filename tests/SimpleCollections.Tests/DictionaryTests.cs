@@ -13,6 +13,8 @@ public class DictionaryTests
         d.Set("two", 22);
         Assert.Equal(1, d.Get("one"));
         Assert.Equal(22, d.Get("two"));
+        d.Put("one", 11); // Put of a key already there replaces its value
+        Assert.Equal(11, d.Get("one"));
         Assert.Null(d.Get("three"));
         Assert.True(d.ContainsKey("one"));
         Assert.False(d.ContainsKey("three"));
