@@ -23,9 +23,9 @@ namespace SimpleCollections
             }
         }
 
-        public object[] keys = new object[(int)CAPACITY];
-        public object[] values = new object[(int)CAPACITY];
-        public string[] status = new string[(int)CAPACITY];
+        public object[] keys = new object[CAPACITY];
+        public object[] values = new object[CAPACITY];
+        public string[] status = new string[CAPACITY];
 
         /// <summary>
         /// Constructor with capacity of 20, for key, value, and status arrays
@@ -77,16 +77,16 @@ namespace SimpleCollections
                 }
             }
 
-            if (status[(int)hashcode] == "occup")
+            if (status[hashcode] == "occup")
             {
                 hashcode = Rehash(hashcode, 0);
                 if (hashcode < 0)
                     return; // no free slot: the dictionary is full
             }
 
-            keys[(int)hashcode] = key;
-            values[(int)hashcode] = value;
-            status[(int)hashcode] = "occup";
+            keys[hashcode] = key;
+            values[hashcode] = value;
+            status[hashcode] = "occup";
         }
         /// <summary>
         /// Boolean returns based on if dictionary contains the given key
@@ -114,17 +114,17 @@ namespace SimpleCollections
         {
             int hashcode = (key.GetHashCode() & 0x7fffffff) % CAPACITY;
             int counter = 0;
-            if (keys[(int)hashcode].Equals(key))
-                return values[(int)hashcode];
+            if (keys[hashcode].Equals(key))
+                return values[hashcode];
             while
-                (!(keys[(int)hashcode].Equals(key)) && status[(int)hashcode] != "empty" &&
+                (!(keys[hashcode].Equals(key)) && status[hashcode] != "empty" &&
             counter++ < CAPACITY)
             {
                 hashcode = (hashcode + 1) % CAPACITY; // wrap around as Rehash does
-                if (status[(int)hashcode] == "occup")
+                if (status[hashcode] == "occup")
                 {
-                    if (keys[(int)hashcode].Equals(key))
-                        return values[(int)hashcode];
+                    if (keys[hashcode].Equals(key))
+                        return values[hashcode];
                 }
                 else
                     counter++;
@@ -141,17 +141,17 @@ namespace SimpleCollections
             int hashcode = (key.GetHashCode() & 0x7fffffff) % CAPACITY;
             int counter = 0;
 
-            if (keys[(int) hashcode].Equals(key))
-                values[(int) hashcode] = value;
+            if (keys[hashcode].Equals(key))
+                values[hashcode] = value;
             
-            while (!(keys[(int) hashcode].Equals(key)) && status[(int) hashcode] != "empty" &&
+            while (!(keys[hashcode].Equals(key)) && status[hashcode] != "empty" &&
                 counter++ < CAPACITY)
             {
                 hashcode = (hashcode + 1) % CAPACITY; // wrap around as Rehash does
-                if (status[(int) hashcode] == "occup")
+                if (status[hashcode] == "occup")
                 {
-                    if (keys[(int) hashcode].Equals(key))
-                        values[(int) hashcode] = value;
+                    if (keys[hashcode].Equals(key))
+                        values[hashcode] = value;
                 }
                 else
                     counter++;
@@ -172,7 +172,7 @@ namespace SimpleCollections
                 hashcode = hashcode + 1;
                 if (hashcode == CAPACITY)
                     hashcode = 0;
-                if (status[(int)hashcode] == "occup")
+                if (status[hashcode] == "occup")
                 {
                     hashcode = Rehash(hashcode, attempts + 1);
                 }
