@@ -27,7 +27,6 @@ namespace SimpleCollections
         /// <param name="o">the object to be stored</param>
         public Boolean Put(IComparable newKey, object o)
         {
-            Boolean temp;
             if(key == null)
             {
                 key = newKey;
@@ -39,16 +38,14 @@ namespace SimpleCollections
             {
                 if(rightSubTree == null)
                     rightSubTree = new SimpleBST();
-                temp = rightSubTree.Put(newKey, o);// newKey is larger than key, so it goes into the right subtree (created if missing)
-                return temp;
+                return rightSubTree.Put(newKey, o);// newKey is larger than key, so it goes into the right subtree (created if missing)
             }
 
             if(newKey.CompareTo(key) < 0)
             {
                 if(leftSubTree == null)
                     leftSubTree = new SimpleBST();
-                temp = leftSubTree.Put(newKey, o);
-                return temp;
+                return leftSubTree.Put(newKey, o);
             }
             else // if the key matches 
                 return false;

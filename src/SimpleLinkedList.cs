@@ -98,8 +98,8 @@ namespace SimpleCollections
         /// <returns>boolean: true if the object was removed, false otherwise</returns>
         public Boolean Remove(Object o)
         {
-            Node node = new Node();
-            Node previous = new Node();
+            Node node;
+            Node previous;
             if (head == null) //no objects exist in the list
                 return false;
             else if (head.dataItem.Equals(o)) //first object is the one we want to delete

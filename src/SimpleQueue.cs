@@ -38,9 +38,8 @@ namespace SimpleCollections
         /// </summary>
         public void Destroy()
         {
-            Node temp = new Node();
-            Node node = new Node();
-            node = head;
+            Node temp;
+            Node node = head;
             while(node != null)
             {
                 temp = node;
@@ -97,8 +96,7 @@ namespace SimpleCollections
             if (head == null)
                 return null; //if nothing else is there queue is empty
 
-            Node returnMe = new Node();
-            returnMe = head;
+            Node returnMe = head;
             head = head.nextNode; //will always point to null on final dequeue
 
             if (head == null)
