@@ -107,17 +107,17 @@ namespace SimpleCollections
             if (IsEmpty())
                 return false;
             
-            int buff = -1;
-            for(int i=0; i<size && buff < 0; i++)
+            int foundIndex = -1;
+            for(int i=0; i<size && foundIndex < 0; i++)
             {
                 if (entries[i].Equals(o))
-                    buff = i;
+                    foundIndex = i;
             }
 
-            if (buff < 0)
+            if (foundIndex < 0)
                 return false;
 
-            for(int i = buff; i<size-1; i++)
+            for(int i = foundIndex; i<size-1; i++)
             {
                 entries[i] = entries[i + 1];
             }
@@ -135,13 +135,13 @@ namespace SimpleCollections
         {
             if (IsEmpty())
                 return -1;
-            int buff = -1;
-            for( int i = 0; i < size && buff < 0; i++)
+            int foundIndex = -1;
+            for( int i = 0; i < size && foundIndex < 0; i++)
             {
                 if (entries[i].Equals(o))
-                    buff = i;
+                    foundIndex = i;
             }
-            return buff;
+            return foundIndex;
         }
 
         /// <summary>
